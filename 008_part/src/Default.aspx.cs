@@ -5,7 +5,7 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 
-public class Default : WebMvc.Default
+public class Default : Public.WebMvc.Default
 {
     protected override void FrameworkInitialize()
     {

@@ -5,7 +5,6 @@ namespace ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using Microsoft.Web.Mvc;
     using Public.WebMvc;
     using Public.WebMvc.Helpers;
     
@@ -134,7 +133,6 @@ namespace __ASP {
     using System.Web.UI;
     using System.Web.UI.HtmlControls;
     using System.Web.UI.WebControls;
-    using Microsoft.Web.Mvc;
     using Public.WebMvc;
     using Public.WebMvc.Helpers;
 

@@ -1,0 +1,1 @@
+/* Scripts the views call once the page is ready. */
