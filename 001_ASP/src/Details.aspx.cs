@@ -89,7 +89,7 @@ namespace ASP
         private void __RenderContent2(global::System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
             @__w.Write("\r\n    <div id=\"ticketsdetails\">\r\n        <h2>\r\n            ");
             @__w.Write(Public.WebMvc.Views.Tickets.Resources.Details.Header);
-            @__w.Write("\r\n");
+            @__w.Write("</h2>\r\n");
             // Model.Details must not be null; every field below reads it without a check.
             var details = Model.Details; 
             @__w.Write("\r\n        <fieldset>\r\n            <legend>");

@@ -95,7 +95,7 @@ namespace ASP
         private void __RenderindexContent(global::System.Web.UI.HtmlTextWriter @__w, System.Web.UI.Control parameterContainer) {
             @__w.Write("\r\n    <div id=\"ticketssearch\">\r\n        <h2>\r\n            ");
             @__w.Write(Public.WebMvc.Views.Tickets.Resources.Index.Header);
-            @__w.Write("\r\n            ");
+            @__w.Write("</h2>\r\n            ");
             // Shows model-level errors from the controller above the form, for example when a
             // search was rejected.
             @__w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));

@@ -58,7 +58,7 @@ namespace ASP
         private void RenderControl(global::System.Web.UI.HtmlTextWriter w, System.Web.UI.Control parameterContainer) {
             w.Write("\r\n<div id=\"ticketslist\">\r\n    <h2>\r\n        ");
             w.Write(Public.WebMvc.Views.Tickets.Resources.List.Header);
-            w.Write("\r\n");
+            w.Write("</h2>\r\n");
             // IsNullOrEmpty covers both a null and an empty Items, so either one shows the "no
             // records" message instead of an empty table.
             if (!Model.Items.IsNullOrEmpty()) { 
