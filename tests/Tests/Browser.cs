@@ -26,14 +26,14 @@ namespace Tests
 
         public byte[] Bytes { get; private set; }
 
-        public string Get(string path, bool ajax = false)
+        /// <summary>
+        /// Requests are sent as jQuery's AJAX calls send them.
+        /// </summary>
+        public bool Ajax { get; set; }
+
+        public string Get(string path)
         {
-            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, path);
-            if (ajax)
-            {
-                request.Headers.Add("X-Requested-With", "XMLHttpRequest");
-            }
-            return Send(request);
+            return Send(new HttpRequestMessage(HttpMethod.Get, path));
         }
 
         /// <summary>
@@ -56,6 +56,10 @@ namespace Tests
 
         private string Send(HttpRequestMessage request)
         {
+            if (Ajax)
+            {
+                request.Headers.Add("X-Requested-With", "XMLHttpRequest");
+            }
             using (HttpResponseMessage response = m_client.SendAsync(request).Result)
             {
                 Status = response.StatusCode;

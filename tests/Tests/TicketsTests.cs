@@ -47,7 +47,8 @@ namespace Tests
             Assert.Equal(Enumerable.Range(11, 10), Ids(browser.Get("/tickets/list?page=2&size=10")));
             Assert.Contains("<script src=", browser.Html);
 
-            string partial = browser.Get("/tickets/list?page=5&size=5", ajax: true);
+            browser.Ajax = true;
+            string partial = browser.Get("/tickets/list?page=5&size=5");
             Assert.Equal(Enumerable.Range(21, 4), Ids(partial));
             Assert.StartsWith("<div id=\"ticketslist\">", partial.Trim());
             Assert.DoesNotContain("<html", partial);

@@ -32,17 +32,14 @@ namespace ASP {
     #line default
     
     #line 10 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\LogOn.aspx"
-    using Public.WebMvc.Core;
     
     #line default
     
     #line 11 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\LogOn.aspx"
-    using Public.WebMvc.Core.Forms;
     
     #line default
     
     #line 12 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\LogOn.aspx"
-    using Public.WebMvc.Extensions;
     
     #line default
     
@@ -62,7 +59,6 @@ namespace ASP {
     #line default
     
     #line 16 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\LogOn.aspx"
-    using ReusableLibrary.Supplemental.ObjectModel;
     
     #line default
     

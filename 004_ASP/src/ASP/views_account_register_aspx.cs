@@ -27,17 +27,14 @@ namespace ASP {
     #line default
     
     #line 9 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-    using Public.WebMvc.Core;
     
     #line default
     
     #line 10 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-    using Public.WebMvc.Core.Forms;
     
     #line default
     
     #line 11 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-    using Public.WebMvc.Extensions;
     
     #line default
     
@@ -57,7 +54,6 @@ namespace ASP {
     #line default
     
     #line 15 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-    using ReusableLibrary.Supplemental.ObjectModel;
     
     #line default
     
@@ -231,7 +227,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 45 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // Each field name matches its label's for attribute and the key its
                // ValidationMessage reads, so renaming one field means renaming all three.
-               __w.Write(Html.TextBox("username", details.UserName, new {ReadOnly = "off"}));
+               __w.Write(Html.TextBox("username", details.UserName));
             
             #line default
             #line hidden
@@ -252,7 +248,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             @__w.Write("</label>\r\n                    ");
             
             #line 50 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-               __w.Write(Html.TextBox("displayName", info.DisplayName, new {ReadOnly = "off"}));
+               __w.Write(Html.TextBox("displayName", info.DisplayName));
             
             #line default
             #line hidden
@@ -273,7 +269,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             @__w.Write("</label>\r\n                    ");
             
             #line 55 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-               __w.Write(Html.TextBox("email", info.Email, new {ReadOnly = "off"}));
+               __w.Write(Html.TextBox("email", info.Email));
             
             #line default
             #line hidden
@@ -296,7 +292,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 60 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // The password box is refilled from the posted credentials, so after a failed
                // registration the typed password is sent back in the page.
-               __w.Write(Html.Password("password", details.Password, new {size = 12, ReadOnly = "off"}));
+               __w.Write(Html.Password("password", details.Password, new {size = 12}));
             
             #line default
             #line hidden
@@ -319,7 +315,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 65 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // The confirmation box is refilled from Model.ConfirmPassword, separately from the
                // password itself, so the two can be compared again on the next post.
-               __w.Write(Html.Password("confirmPassword", Model.ConfirmPassword, new { size = 12, ReadOnly = "off" }));
+               __w.Write(Html.Password("confirmPassword", Model.ConfirmPassword, new { size = 12 }));
             
             #line default
             #line hidden
@@ -365,7 +361,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 75 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // The browser caps the answer at 30 characters; this limit lives only in the
                // markup, so requests sent without the form can exceed it.
-               __w.Write(Html.TextBox("answer", Model.Details.Answer, new { maxlength = 30, ReadOnly = "off" }));
+               __w.Write(Html.TextBox("answer", Model.Details.Answer, new { maxlength = 30 }));
             
             #line default
             #line hidden

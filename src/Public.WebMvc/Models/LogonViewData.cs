@@ -1,3 +1,5 @@
+using Tickets.Interface.Models;
+
 namespace Public.WebMvc.Models
 {
     /// <summary>
@@ -5,5 +7,8 @@ namespace Public.WebMvc.Models
     /// </summary>
     public class LogonViewData
     {
+        public UserCredentials Details { get; set; }
+
+        public bool RememberMe { get; set; }
     }
 }

@@ -84,6 +84,40 @@ namespace Tickets.Module.DataContext
             return tickets.Count == 0 ? null : tickets[0];
         }
 
+        public List<PasswordQuestion> GetPasswordQuestions()
+        {
+            return Query(Command("SELECT QuestionId, Text FROM PasswordQuestions ORDER BY QuestionId"),
+                reader => new PasswordQuestion { QuestionId = reader.GetInt32(0), Text = reader.GetString(1) });
+        }
+
+        /// <summary>
+        /// The user's password salt and hash, or null when there is no user of that name (in any case).
+        /// </summary>
+        public string[] GetUserPassword(string userName)
+        {
+            SqliteCommand command = Command("SELECT PasswordSalt, PasswordHash FROM Users WHERE UserName = @userName");
+            command.Parameters.AddWithValue("@userName", userName);
+            List<string[]> users = Query(command, reader => new[] { reader.GetString(0), reader.GetString(1) });
+            return users.Count == 0 ? null : users[0];
+        }
+
+        /// <summary>
+        /// Queues the new user for SubmitChanges.
+        /// </summary>
+        public void AddUser(RegistrationDetails details, string salt, string passwordHash, string answerHash)
+        {
+            SqliteCommand command = Command("INSERT INTO Users (UserName, DisplayName, Email, PasswordSalt, PasswordHash, QuestionId, AnswerHash)" +
+                " VALUES (@userName, @displayName, @email, @salt, @passwordHash, @questionId, @answerHash)");
+            command.Parameters.AddWithValue("@userName", details.Credentials.UserName);
+            command.Parameters.AddWithValue("@displayName", details.Info.DisplayName);
+            command.Parameters.AddWithValue("@email", details.Info.Email);
+            command.Parameters.AddWithValue("@salt", salt);
+            command.Parameters.AddWithValue("@passwordHash", passwordHash);
+            command.Parameters.AddWithValue("@questionId", details.QuestionId);
+            command.Parameters.AddWithValue("@answerHash", answerHash);
+            m_changes.Add(command);
+        }
+
         /// <summary>
         /// Runs the changes queued since the last call in one transaction.
         /// </summary>

@@ -33,3 +33,18 @@ INSERT INTO Tickets VALUES (21, 1, 'bob', 'Captcha image does not reload', 'Tick
 INSERT INTO Tickets VALUES (22, 2, 'carol', 'Remember me on the log on page', 'Ticket 22: Remember me on the log on page', '2010-03-22 09:34:00', '2010-04-22 14:02:00', NULL);
 INSERT INTO Tickets VALUES (23, 3, 'dave', 'Archive closed tickets', 'Ticket 23: Archive closed tickets', '2010-03-23 09:41:00', '2010-04-23 14:13:00', NULL);
 INSERT INTO Tickets VALUES (24, 4, 'erin', 'How long are tickets kept?', 'Ticket 24: How long are tickets kept?', '2010-03-24 09:48:00', '2010-04-24 14:24:00', '2010-04-24 14:24:00');
+
+CREATE TABLE PasswordQuestions (QuestionId INTEGER PRIMARY KEY, Text TEXT NOT NULL);
+-- Passwords and answers are kept as PBKDF2 (HMAC-SHA1, 10000 rounds, 32 bytes) of the text with
+-- the user's salt, in base 64; user names are unique in any case.
+CREATE TABLE Users (UserId INTEGER PRIMARY KEY, UserName TEXT NOT NULL UNIQUE COLLATE NOCASE,
+  DisplayName TEXT NOT NULL, Email TEXT NOT NULL, PasswordSalt TEXT NOT NULL, PasswordHash TEXT NOT NULL,
+  QuestionId INTEGER NOT NULL REFERENCES PasswordQuestions (QuestionId), AnswerHash TEXT NOT NULL);
+
+INSERT INTO PasswordQuestions VALUES (1, 'What is your favourite colour?');
+INSERT INTO PasswordQuestions VALUES (2, 'What was the name of your first pet?');
+INSERT INTO PasswordQuestions VALUES (3, 'In which city were you born?');
+
+-- The demo user: password P@ssw0rd.
+INSERT INTO Users VALUES (1, 'demo', 'Demo User', 'demo@example.com', '2JhgonTgIn+NmMm2KblxQA==',
+  'cfQOW8Qwn65dIPamOssAeNeeub01LQPkSrWZ0NioyRg=', 1, 'UDkYL+ixxPwib0UtwzYGM4dZqk6E3UD3V5aYO9WBbvw=');
