@@ -46,6 +46,15 @@ namespace Public.WebMvc
         }
 
         /// <summary>
+        /// Mono names the charset (utf-8, from Web.config) in the Content-Type header only once
+        /// Response.Charset is set; without it browsers read the Russian pages in another encoding.
+        /// </summary>
+        protected void Application_BeginRequest()
+        {
+            Response.Charset = Response.ContentEncoding.WebName;
+        }
+
+        /// <summary>
         /// HTTP errors (and any error outside an action) get the Error/Http* page of their kind.
         /// </summary>
         protected void Application_Error(object sender, EventArgs e)

@@ -26,6 +26,8 @@ namespace Tests
 
         public byte[] Bytes { get; private set; }
 
+        public string ContentType { get; private set; }
+
         /// <summary>
         /// Requests are sent as jQuery's AJAX calls send them.
         /// </summary>
@@ -65,6 +67,7 @@ namespace Tests
                 Status = response.StatusCode;
                 Location = response.Headers.Location == null ? null : response.Headers.Location.ToString();
                 Bytes = response.Content.ReadAsByteArrayAsync().Result;
+                ContentType = response.Content.Headers.ContentType == null ? null : response.Content.Headers.ContentType.ToString();
                 Html = System.Text.Encoding.UTF8.GetString(Bytes);
                 return Html;
             }

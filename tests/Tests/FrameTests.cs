@@ -107,6 +107,7 @@ namespace Tests
         {
             Browser browser = m_site.NewBrowser();
             string html = browser.Get("/ru/home/about");
+            Assert.Equal("text/html; charset=utf-8", browser.ContentType);
             Assert.Contains("О сайте", html);
             Assert.Contains("<li><a href=\"/ru/tickets\">Заявки</a></li>", html);
             Assert.Contains("<a href=\"/ru/account/logon\">Вход</a>", html);
