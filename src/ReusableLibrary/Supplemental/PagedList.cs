@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace ReusableLibrary.Supplemental.Collections
 {
@@ -65,7 +66,7 @@ namespace ReusableLibrary.Supplemental.Collections
     {
         public static bool IsNullOrEmpty<T>(this IPagedList<T> list)
         {
-            return list == null || list.TotalCount == 0;
+            return list == null || !list.Any();
         }
     }
 
