@@ -19,9 +19,12 @@ namespace Tests
         public void DemoUserLogsOnAndOff()
         {
             Browser browser = m_site.NewBrowser();
-            PostWithCaptcha(browser, "/account/logon", "/account/logon", "username", "demo", "password", "P@ssw0rd", "rememberMe", "false");
+            PostWithCaptcha(browser, "/account/logon", "/account/logon?ReturnUrl=http%3a%2f%2fexample.com%2f",
+                "username", "demo", "password", "P@ssw0rd", "rememberMe", "false");
             Assert.Equal(HttpStatusCode.Found, browser.Status);
             Assert.Equal("/", browser.Location);
+            Assert.Contains("AUTH=", browser.SetCookie);
+            Assert.DoesNotMatch("AUTH=[^\n]*expires=", browser.SetCookie);
             Assert.Contains("Welcome\r\n<b>demo</b>! \r\n    [<a href=\"/account/logoff\">Log Off</a>]", browser.Get("/"));
 
             browser.Get("/account/logoff");
@@ -42,6 +45,7 @@ namespace Tests
             string json = PostWithCaptcha(browser, "/account/logon?ReturnUrl=%2ftickets", "/account/logon?ReturnUrl=%2ftickets",
                 "username", "demo", "password", "P@ssw0rd", "rememberMe", "true");
             Assert.Equal("{\"redirect\":\"/tickets\"}", json);
+            Assert.Matches("AUTH=[^\n]*expires=", browser.SetCookie);
             Assert.Contains("<b>demo</b>", browser.Get("/"));
         }
 

@@ -28,6 +28,8 @@ namespace Tests
 
         public string ContentType { get; private set; }
 
+        public string SetCookie { get; private set; }
+
         /// <summary>
         /// Requests are sent as jQuery's AJAX calls send them.
         /// </summary>
@@ -65,6 +67,8 @@ namespace Tests
             using (HttpResponseMessage response = m_client.SendAsync(request).Result)
             {
                 Status = response.StatusCode;
+                IEnumerable<string> cookies;
+                SetCookie = response.Headers.TryGetValues("Set-Cookie", out cookies) ? string.Join("\n", cookies) : "";
                 Location = response.Headers.Location == null ? null : response.Headers.Location.ToString();
                 Bytes = response.Content.ReadAsByteArrayAsync().Result;
                 ContentType = response.Content.Headers.ContentType == null ? null : response.Content.Headers.ContentType.ToString();
