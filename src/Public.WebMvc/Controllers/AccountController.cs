@@ -2,6 +2,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web.Mvc;
 using System.Web.Security;
+using Public.WebMvc.Helpers;
 using Public.WebMvc.Models;
 using LogOnResources = Public.WebMvc.Views.Account.Resources.LogOn;
 using RegisterResources = Public.WebMvc.Views.Account.Resources.Register;
@@ -160,13 +161,11 @@ namespace Public.WebMvc.Controllers
 
         private RegisterViewData RegisterViewData(RegistrationDetails details)
         {
-            SelectListItem[] questions = new[] { new SelectListItem { Value = string.Empty, Text = RegisterResources.ChooseQuestion } }
-                .Concat(m_membershipService.GetPasswordQuestions().Select(question => new SelectListItem { Value = question.QuestionId.ToString(), Text = question.Text }))
-                .ToArray();
             return new RegisterViewData
             {
                 Details = details,
-                PasswordQuestionSelectList = new SelectList(questions, "Value", "Text", details.QuestionId),
+                PasswordQuestionSelectList = SelectListHelper.WithEmptyChoice(RegisterResources.ChooseQuestion, m_membershipService.GetPasswordQuestions(),
+                    question => question.QuestionId, question => question.Text, details.QuestionId),
             };
         }
     }

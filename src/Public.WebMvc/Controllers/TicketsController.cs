@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using Public.WebMvc.Helpers;
 using Public.WebMvc.Models;
 using ReusableLibrary.Supplemental.Collections;
 using ReusableLibrary.Web.Mvc;
@@ -74,13 +75,11 @@ namespace Public.WebMvc.Controllers
 
         private TicketSearchViewData SearchViewData(TicketSearchSpecification specification)
         {
-            SelectListItem[] types = new[] { new SelectListItem { Value = string.Empty, Text = TicketsResources.Index.AnyType } }
-                .Concat(m_ticketsService.GetTicketTypes().Select(type => new SelectListItem { Value = type.TicketTypeId.ToString(), Text = type.DisplayName }))
-                .ToArray();
             return new TicketSearchViewData
             {
                 Specification = specification,
-                TicketTypeSelectList = new SelectList(types, "Value", "Text", specification.TicketTypeId),
+                TicketTypeSelectList = SelectListHelper.WithEmptyChoice(TicketsResources.Index.AnyType, m_ticketsService.GetTicketTypes(),
+                    type => type.TicketTypeId, type => type.DisplayName, specification.TicketTypeId),
             };
         }
     }
