@@ -189,7 +189,7 @@ namespace ASP {
     #line 32 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Authenticate.ascx"
            // The password box always starts empty, whatever the model holds, so a failed sign-in
            // never sends the typed password back to the browser.
-           __w.Write(Html.Password("password", string.Empty, new {size = 12}));
+           __w.Write(Html.Password("password", string.Empty, new {size = 12, autocomplete = "off"}));
     
     #line default
     #line hidden

@@ -227,7 +227,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 45 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // Each field name matches its label's for attribute and the key its
                // ValidationMessage reads, so renaming one field means renaming all three.
-               __w.Write(Html.TextBox("username", details.UserName));
+               __w.Write(Html.TextBox("username", details.UserName, new {autocomplete = "off"}));
             
             #line default
             #line hidden
@@ -248,7 +248,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             @__w.Write("</label>\r\n                    ");
             
             #line 50 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-               __w.Write(Html.TextBox("displayName", info.DisplayName));
+               __w.Write(Html.TextBox("displayName", info.DisplayName, new {autocomplete = "off"}));
             
             #line default
             #line hidden
@@ -269,7 +269,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             @__w.Write("</label>\r\n                    ");
             
             #line 55 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-               __w.Write(Html.TextBox("email", info.Email));
+               __w.Write(Html.TextBox("email", info.Email, new {autocomplete = "off"}));
             
             #line default
             #line hidden
@@ -292,7 +292,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 60 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // The password box is refilled from the posted credentials, so after a failed
                // registration the typed password is sent back in the page.
-               __w.Write(Html.Password("password", details.Password, new {size = 12}));
+               __w.Write(Html.Password("password", details.Password, new {size = 12, autocomplete = "off"}));
             
             #line default
             #line hidden
@@ -315,7 +315,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 65 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // The confirmation box is refilled from Model.ConfirmPassword, separately from the
                // password itself, so the two can be compared again on the next post.
-               __w.Write(Html.Password("confirmPassword", Model.ConfirmPassword, new { size = 12 }));
+               __w.Write(Html.Password("confirmPassword", Model.ConfirmPassword, new { size = 12, autocomplete = "off" }));
             
             #line default
             #line hidden
@@ -361,7 +361,7 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             #line 75 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
                // The browser caps the answer at 30 characters; this limit lives only in the
                // markup, so requests sent without the form can exceed it.
-               __w.Write(Html.TextBox("answer", Model.Details.Answer, new { maxlength = 30 }));
+               __w.Write(Html.TextBox("answer", Model.Details.Answer, new { maxlength = 30, autocomplete = "off" }));
             
             #line default
             #line hidden
