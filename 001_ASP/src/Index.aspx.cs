@@ -113,7 +113,7 @@ namespace ASP
                 @__w.Write(Html.TextBox("title", Model.Specification.Title));
                 @__w.Write("\r\n                ");
                 @__w.Write(Html.ValidationMessage("title"));
-                @__w.Write("\r\n            </p>\r\n            <p>\r\n                <label for=\"ticketType\">\r\n               " +
+                @__w.Write("\r\n            </p>\r\n            <p>\r\n                <label for=\"ticketTypeId\">\r\n               " +
                         "     ");
                 @__w.Write(Public.WebMvc.Views.Tickets.Resources.Index.LabelType);
                 @__w.Write("</label>\r\n                ");

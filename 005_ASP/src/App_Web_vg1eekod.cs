@@ -118,9 +118,9 @@ namespace ASP {
                 @__w.Write("\r\n                </p>\r\n                <p>\r\n                    <label for=\"password\">\r\n                        ");
                 @__w.Write(global::Public.WebMvc.Views.Account.Resources.LogOn.LabelPassword);
                 @__w.Write("</label>\r\n                    ");
-                // Passing the posted password back lets the field be refilled after a failed
-                // validation round trip; autocomplete is off so the browser does not store it.
-                @__w.Write(global::System.Web.Mvc.Html.InputExtensions.Password(this.Html, "password", details.Password, new {
+                // The password box always starts empty, so a failed sign-in never sends the typed
+                // password back; autocomplete is off so the browser does not store it.
+                @__w.Write(global::System.Web.Mvc.Html.InputExtensions.Password(this.Html, "password", string.Empty, new {
                             size = 12,
                             autocomplete = "off",
                         }));
@@ -290,7 +290,7 @@ namespace ASP {
                 @__w.Write("\r\n                </p>\r\n                <p>\r\n                    <label for=\"password\">\r\n                        ");
                 @__w.Write(global::Public.WebMvc.Views.Account.Resources.Register.LabelPassword);
                 @__w.Write("</label>\r\n                    ");
-                @__w.Write(global::System.Web.Mvc.Html.InputExtensions.Password(this.Html, "password", details.Password, new {
+                @__w.Write(global::System.Web.Mvc.Html.InputExtensions.Password(this.Html, "password", string.Empty, new {
                             size = 12,
                             autocomplete = "off",
                         }));
@@ -299,9 +299,9 @@ namespace ASP {
                 @__w.Write("\r\n                </p>\r\n                <p>\r\n                    <label for=\"confirmPassword\">\r\n                        ");
                 @__w.Write(global::Public.WebMvc.Views.Account.Resources.Register.LabelConfirmPassword);
                 @__w.Write("</label>\r\n                    ");
-                // ConfirmPassword comes from the view model itself rather than Credentials, so it
-                // is not part of the saved user details.
-                @__w.Write(global::System.Web.Mvc.Html.InputExtensions.Password(this.Html, "confirmPassword", this.Model.ConfirmPassword, new {
+                // The password and confirmation boxes start empty, so a failed registration never
+                // sends the typed password back in the page.
+                @__w.Write(global::System.Web.Mvc.Html.InputExtensions.Password(this.Html, "confirmPassword", string.Empty, new {
                             size = 12,
                             autocomplete = "off",
                         }));

@@ -216,9 +216,9 @@ namespace ASP {
                     "rd\">\r\n                        Password:</label>\r\n                    ");
             
             #line 30 "E:\Projects151m1\Test projects for k\Web.Main - Copy - Copy\Views\Account\LogOn.aspx"
-               // The password box is refilled from the model, so a redisplay after a failed post
-               // keeps what was typed.
-               __w.Write(Html.Password("password", credentials.Password));
+               // The password box starts empty, so a redisplay after a failed post never sends
+               // what was typed back in the page.
+               __w.Write(Html.Password("password", string.Empty));
             
             #line default
             #line hidden

@@ -236,9 +236,9 @@ __w.Write(MessageHelper.ShowModelError(Html));
                     "ord\">\r\n                        Password:</label>\r\n                    ");
             
             #line 38 "E:\Projects151m1\Test projects for k\Web.Main - Copy - Copy\Views\Account\Register.aspx"
-               // The password is refilled from the model, so a redisplay after a validation error
-               // keeps what the user entered.
-               __w.Write(Html.Password("password", credentials.Password));
+               // The password box starts empty, so a redisplay after a validation error never
+               // sends what the user entered back in the page.
+               __w.Write(Html.Password("password", string.Empty));
             
             #line default
             #line hidden
@@ -254,9 +254,9 @@ __w.Write(MessageHelper.ShowModelError(Html));
                     "  ");
             
             #line 42 "E:\Projects151m1\Test projects for k\Web.Main - Copy - Copy\Views\Account\Register.aspx"
-               // The confirmation comes from the view data rather than the credentials, so it is
-               // posted separately as "confirmPassword" for comparison with "password".
-               __w.Write(Html.Password("confirmPassword", Model.ConfirmPassword));
+               // The confirmation starts empty too, and is posted separately as "confirmPassword"
+               // for comparison with "password".
+               __w.Write(Html.Password("confirmPassword", string.Empty));
             
             #line default
             #line hidden

@@ -106,7 +106,7 @@ namespace ASP {
                 @__w.Write(global::System.Web.Mvc.Html.InputExtensions.TextBox(this.Html, "title", this.Model.Specification.Title));
                 @__w.Write("\r\n            ");
                 @__w.Write(global::System.Web.Mvc.Html.ValidationExtensions.ValidationMessage(this.Html, "title"));
-                @__w.Write("\r\n        </p>\r\n        <p>\r\n            <label for=\"ticketType\">\r\n                Type:" +
+                @__w.Write("\r\n        </p>\r\n        <p>\r\n            <label for=\"ticketTypeId\">\r\n                Type:" +
                         "</label>\r\n            ");
                 @__w.Write(global::System.Web.Mvc.Html.SelectExtensions.DropDownList(this.Html, "ticketTypeId", this.Model.TicketTypeSelectList));
                 @__w.Write("\r\n            ");

@@ -22,7 +22,7 @@
             <%= Html.ValidationMessage("title") %>
         </p>
         <p>
-            <label for="ticketType">
+            <label for="ticketTypeId">
                 Type:</label>
             <%= Html.DropDownList("ticketTypeId", Model.TicketTypeSelectList)%>
             <%= Html.ValidationMessage("ticketTypeId")%>

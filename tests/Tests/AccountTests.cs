@@ -113,7 +113,8 @@ namespace Tests
                 Assert.Contains("<span class=\"field-validation-error\">" + message + "</span>", html);
             }
             Assert.Contains("value=\"DEMO\"", html);
-            Assert.Contains("name=\"confirmPassword\" size=\"12\" type=\"password\" value=\"other\"", html);
+            Assert.Contains("name=\"password\" size=\"12\" type=\"password\" value=\"\"", html);
+            Assert.Contains("name=\"confirmPassword\" size=\"12\" type=\"password\" value=\"\"", html);
         }
 
         [Fact]

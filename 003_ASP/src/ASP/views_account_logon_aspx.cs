@@ -93,9 +93,9 @@ namespace ASP {
             @__w.Write("\r\n            </p>\r\n            <p>\r\n                <label for=\"password\">\r" +
                     "\n                    Password:</label>\r\n                ");
             
-           // Redisplaying after a failed sign-in writes the submitted password back into the field
-           // value.
-           @__w.Write(Html.Password("password", userCredentials.Password));
+           // The password box starts empty, so redisplaying after a failed sign-in never writes the
+           // submitted password into the page.
+           @__w.Write(Html.Password("password", string.Empty));
 
             @__w.Write("\r\n                ");
             

@@ -114,9 +114,9 @@ namespace ASP {
             @__w.Write("\r\n            </p>\r\n            <p>\r\n                <label for=\"password\">\r" +
                     "\n                    Password:</label>\r\n                ");
             
-           // The current password value is passed back into the input, so a redisplayed form may
-           // carry the typed password in the page markup.
-           @__w.Write(Html.Password("password", userCredentials.Password));
+           // The input is given an empty value, so a redisplayed form never carries the typed
+           // password in the page markup.
+           @__w.Write(Html.Password("password", string.Empty));
 
             @__w.Write("\r\n                ");
             
@@ -125,9 +125,8 @@ namespace ASP {
             @__w.Write("\r\n            </p>\r\n            <p>\r\n                <label for=\"confirmPassword" +
                     "\">\r\n                    Confirm password:</label>\r\n                ");
             
-           // The confirmation is read from the view data itself, not from the credentials, so it
-           // is filled separately from the password.
-           @__w.Write(Html.Password("confirmPassword", Model.ConfirmPassword));
+           // The confirmation starts empty too, and is posted separately from the password.
+           @__w.Write(Html.Password("confirmPassword", string.Empty));
 
             @__w.Write("\r\n                ");
             

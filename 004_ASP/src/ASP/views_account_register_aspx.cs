@@ -290,9 +290,9 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             @__w.Write("</label>\r\n                    ");
             
             #line 60 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-               // The password box is refilled from the posted credentials, so after a failed
-               // registration the typed password is sent back in the page.
-               __w.Write(Html.Password("password", details.Password, new {size = 12, autocomplete = "off"}));
+               // The password box always starts empty, so a failed registration never sends the
+               // typed password back in the page.
+               __w.Write(Html.Password("password", string.Empty, new {size = 12, autocomplete = "off"}));
             
             #line default
             #line hidden
@@ -313,9 +313,9 @@ __w.Write(ReusableLibrary.Web.Mvc.Helpers.MessageHelper.ShowModelError(Html));
             @__w.Write("</label>\r\n                    ");
             
             #line 65 "C:\WebProjects\Web and Console Projects\afisha_starter\Website Backup\Website\Views\Account\Register.aspx"
-               // The confirmation box is refilled from Model.ConfirmPassword, separately from the
-               // password itself, so the two can be compared again on the next post.
-               __w.Write(Html.Password("confirmPassword", Model.ConfirmPassword, new { size = 12, autocomplete = "off" }));
+               // The confirmation box starts empty too, and is posted apart from the password so
+               // the two can be compared on the next post.
+               __w.Write(Html.Password("confirmPassword", string.Empty, new { size = 12, autocomplete = "off" }));
             
             #line default
             #line hidden

@@ -90,9 +90,7 @@ namespace Public.WebMvc.Controllers
             if (!ModelState.IsValid)
             {
                 ModelState.AddModelError(string.Empty, RegisterResources.InvalidRegistration);
-                RegisterViewData model = RegisterViewData(details);
-                model.ConfirmPassword = confirmPassword;
-                return View(model);
+                return View(RegisterViewData(details));
             }
             m_membershipService.CreateUser(details);
             FormsAuthentication.SetAuthCookie(username, false);

@@ -10,8 +10,6 @@ namespace Public.WebMvc.Models
     {
         public RegistrationDetails Details { get; set; }
 
-        public string ConfirmPassword { get; set; }
-
         public SelectList PasswordQuestionSelectList { get; set; }
     }
 }
