@@ -21,7 +21,7 @@ namespace ASP
     public class views_home_about_aspx : global::System.Web.Mvc.ViewPage, global::System.Web.IHttpHandler
     {
         
-        #region Section 1: Compiler Generated Code
+        #region Compiler Generated Code
         #pragma warning disable 219, 414
         
         private static System.Object @__fileDependencies;
@@ -81,9 +81,9 @@ namespace ASP
             }
         }
         #pragma warning restore 219, 414
-        #endregion Section 1: Compiler Generated Code
+        #endregion Compiler Generated Code
         
-        #region Section 2: aboutTitle()
+        #region aboutTitle()
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -102,9 +102,9 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 2: aboutTitle()
+        #endregion aboutTitle()
         
-        #region Section 3: aboutContent()
+        #region aboutContent()
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -142,9 +142,9 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 3: aboutContent()
+        #endregion aboutContent()
         
-        #region Section 4: Control Tree Construction
+        #region Control Tree Construction
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -177,9 +177,9 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 4: Control Tree Construction
+        #endregion Control Tree Construction
         
-        #region Section 5: Deferred Control Tree Construction
+        #region Deferred Control Tree Construction
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -206,7 +206,7 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 5: Deferred Control Tree Construction
+        #endregion Deferred Control Tree Construction
         
     }
 }

@@ -21,7 +21,7 @@ namespace ASP
     public class views_home_index_aspx : global::System.Web.Mvc.ViewPage, global::System.Web.IHttpHandler
     {
         
-        #region Section 1: Compiler Generated Code
+        #region Compiler Generated Code
         #pragma warning disable 219, 414
         
         private static System.Object @__fileDependencies;
@@ -66,9 +66,9 @@ namespace ASP
             }
         }
         #pragma warning restore 219, 414
-        #endregion Section 1: Compiler Generated Code
+        #endregion Compiler Generated Code
         
-        #region Section 2: indexTitle()
+        #region indexTitle()
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -87,9 +87,9 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 2: indexTitle()
+        #endregion indexTitle()
         
-        #region Section 3: indexContent()
+        #region indexContent()
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -117,9 +117,9 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 3: indexContent()
+        #endregion indexContent()
         
-        #region Section 4: Control Tree Construction
+        #region Control Tree Construction
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -150,9 +150,9 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 4: Control Tree Construction
+        #endregion Control Tree Construction
         
-        #region Section 5: Deferred Control Tree Construction
+        #region Deferred Control Tree Construction
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -176,7 +176,7 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 5: Deferred Control Tree Construction
+        #endregion Deferred Control Tree Construction
         
     }
 }

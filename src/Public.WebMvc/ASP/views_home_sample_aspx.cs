@@ -21,7 +21,7 @@ namespace ASP
     public class views_home_sample_aspx : global::System.Web.Mvc.ViewPage<Public.WebMvc.Models.SampleViewData>, global::System.Web.IHttpHandler
     {
         
-        #region Section 1: Compiler Generated Code
+        #region Compiler Generated Code
         #pragma warning disable 219, 414
         
         private static System.Object @__fileDependencies;
@@ -66,9 +66,9 @@ namespace ASP
             }
         }
         #pragma warning restore 219, 414
-        #endregion Section 1: Compiler Generated Code
+        #endregion Compiler Generated Code
         
-        #region Section 2: indexTitle()
+        #region indexTitle()
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -87,9 +87,9 @@ namespace ASP
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 2: indexTitle()
+        #endregion indexTitle()
         
-        #region Section 3: indexContent()
+        #region indexContent()
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -169,9 +169,9 @@ using (Html.BeginForm())
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 3: indexContent()
+        #endregion indexContent()
         
-        #region Section 4: Control Tree Construction
+        #region Control Tree Construction
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -204,9 +204,9 @@ using (Html.BeginForm())
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 4: Control Tree Construction
+        #endregion Control Tree Construction
         
-        #region Section 5: Deferred Control Tree Construction
+        #region Deferred Control Tree Construction
         #pragma warning disable 219, 414
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -230,7 +230,7 @@ using (Html.BeginForm())
         }
         
         #pragma warning restore 219, 414
-        #endregion Section 5: Deferred Control Tree Construction
+        #endregion Deferred Control Tree Construction
         
     }
 }
